@@ -509,7 +509,7 @@ namespace XTHardwareConfig
             bool[] bPos = { false, false, false };
             // This replaces ConSerl and ORIGeometry for the selected insert. Later steps in
             // ReadConfig and ShowInsertDetails read ConSerl and return early when it is null.
-            SISerl.GetCurrentContainerSerializer(CurrentInsertType, out ConSerl);
+            SISerl.GetCurrentContainerSerializer(CurrentInsertType, ref ConSerl);
             SISerl.GetSlideGeometry(CurrentInsertType, out ORIGeometry);
             foreach (FileManager.ContainerConfig cc in ConSerl.geometry)
             {
@@ -837,7 +837,7 @@ namespace XTHardwareConfig
                     // the caller can compare it against CurrentInsertType.
                     validInsert = (int)STAGEINSERTxxx.Old;
                     if (SISerl != null)
-                        SISerl.GetStageInsertName(validInsert, out strA);
+                        SISerl.GetStageInsertName(validInsert, ref strA);
                     string strEB = (bA == true) ? "before " : "";
                     if (bC == true)
                         strEB += ((bA == true) ? "and " : "") + "after ";

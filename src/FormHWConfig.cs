@@ -244,7 +244,6 @@ namespace XTHardwareConfig
 		/// </summary>
 		private int[] CondenserDbIDs = new int[] { 5, 6, 4, 1, 0 };
 
-		private enum NikonBase {Ti, Te, Ts};
 		/// <summary>
 		/// Ti is the default base model until the configuration read sets another one.
 		/// </summary>
@@ -275,10 +274,10 @@ namespace XTHardwareConfig
 			InitializeComponent();
 
 			// AxHost reads the private licenseKey field when the ActiveX control is created, so
-			// the key has to be in that field before wb is first created. If the field lookup
-			// fails, SetValue throws a NullReferenceException and the form is never built.
+			// the key has to be in that field before wb is first created. An AxHost without that
+			// field (Mono's) is passed over.
 			FieldInfo myFieldInfo = typeof(AxHost).GetField("licenseKey" , BindingFlags.Instance|BindingFlags.NonPublic);
-		    myFieldInfo.SetValue(wb,wbLicenseString);
+		    myFieldInfo?.SetValue(wb,wbLicenseString);
 	
 			// Later file access is taken relative to the current working directory, not the exe
 			// location. Starting the tool from another folder changes where AppFolder points.

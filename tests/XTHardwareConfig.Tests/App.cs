@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using P3GUITest;
+using XTHardwareConfig;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace XTHardwareConfig.Tests
+{
+	/// <summary>
+	/// Runs the program's form on a UI thread of its own, in a new working folder holding the
+	/// files that ship with the program, and answers its dialogs as a user would: the login
+	/// dialog from Logins (the README account when empty), each message box with the next of
+	/// Answers (its first button when empty).
+	/// </summary>
+	public sealed class App
+	{
+		public readonly string Folder = Path.Combine(Path.GetTempPath(), "xthw-" + Guid.NewGuid().ToString("N"));
+		public readonly List<string> Messages = new List<string>();
+		public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+		/// <summary>User ID, password and new password ("" for none); null answers Quit.</summary>
+		public readonly Queue<string[]> Logins = new Queue<string[]>();
+		public readonly List<string> Dialogs = new List<string>();
+		public Action<FormHWConfig> WhenShown;
+		public FormHWConfig Form;
+		private bool shown;
+
+		public static void Run(Action<App> body, params string[] leaveOut)
+		{
+			App app = new App();
+			Exception error = null;
+			Thread ui = new Thread(() =>
+			{
+				string before = Directory.GetCurrentDirectory();
+				Directory.CreateDirectory(app.Folder);
+				string shipped = Path.GetDirectoryName(typeof(FormHWConfig).Assembly.Location);
+				foreach (string file in Directory.GetFiles(shipped, "*.xml").Where(f => !leaveOut.Contains(Path.GetFileName(f))))
+					File.Copy(file, Path.Combine(app.Folder, Path.GetFileName(file)));
+				Directory.SetCurrentDirectory(app.Folder);
+				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+				timer.Interval = 50;
+				timer.Tick += (s, e) => app.Answer();
+				timer.Start();
+				try { body(app); }
+				catch (Exception e) { error = e; }
+				finally
+				{
+					timer.Dispose();
+					if (app.Form != null && !app.Form.IsDisposed)
+						app.Form.Dispose();
+					Directory.SetCurrentDirectory(before);
+				}
+			});
+			ui.SetApartmentState(ApartmentState.STA);
+			ui.Start();
+			if (!ui.Join(TimeSpan.FromMinutes(1)))
+				throw new TimeoutException("The form did not finish.");
+			if (error != null)
+				ExceptionDispatchInfo.Capture(error).Throw();
+		}
+
+		/// <summary>Builds and shows the form as Main does, logging in on the way.</summary>
+		public void Start()
+		{
+			Form = new FormHWConfig();
+			Form.Show();
+		}
+
+		/// <summary>Runs the program's own Main, which returns when the program ends.</summary>
+		public void Main(params string[] args)
+		{
+			typeof(FormHWConfig).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
+		}
+
+		public T Get<T>(string field)
+		{
+			return (T)typeof(FormHWConfig).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+		}
+
+		public void Click(string button)
+		{
+			Get<Button>(button).PerformClick();
+		}
+
+		public void Tick(string checkBox, bool value)
+		{
+			Get<CheckBox>(checkBox).Checked = value;
+		}
+
+		public void Type(string control, string text)
+		{
+			Get<Control>(control).Text = text;
+		}
+
+		public string Text(string control)
+		{
+			return Get<Control>(control).Text;
+		}
+
+		public string Read(string file)
+		{
+			return File.ReadAllText(Path.Combine(Folder, file));
+		}
+
+		public string Log
+		{
+			get { return Read("AXTConfig.log"); }
+		}
+
+		private void Answer()
+		{
+			foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
+			{
+				if (!dialog.Visible)
+					continue;
+				if (dialog is FormHWConfig)
+				{
+					if (Form == null)
+						Form = (FormHWConfig)dialog;
+					if (!shown && WhenShown != null && Application.OpenForms.Count == 1)
+					{
+						shown = true;
+						WhenShown(Form);
+					}
+				}
+				else if (dialog is Password)
+					LogIn(dialog, Logins.Count > 0 ? Logins.Dequeue() : new[] { "service", "xtconfig", "" });
+				else if (dialog.GetType().Name == "MessageBoxForm")
+				{
+					Messages.Add((string)Private(dialog, "msgbox_text"));
+					Button[] buttons = ((Button[])Private(dialog, "buttons")).Where(b => b != null).ToArray();
+					DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : buttons[0].DialogResult;
+					buttons.First(b => b.DialogResult == answer).PerformClick();
+				}
+				else
+				{
+					Dialogs.Add(dialog.Text);
+					dialog.DialogResult = DialogResult.OK;
+				}
+			}
+		}
+
+		private static object Private(Form messageBox, string field)
+		{
+			return messageBox.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
+		}
+
+		private static void LogIn(Form dialog, string[] login)
+		{
+			if (login == null)
+			{
+				Find<Button>(dialog, "Quit").PerformClick();
+				return;
+			}
+			TextBox[] boxes = dialog.Controls.OfType<TextBox>().ToArray();
+			boxes[0].Text = login[0];
+			boxes[1].Text = login[1];
+			Find<CheckBox>(dialog, "Change password").Checked = login[2] != "";
+			boxes[2].Text = login[2];
+			Find<Button>(dialog, "OK").PerformClick();
+		}
+
+		private static T Find<T>(Form dialog, string text) where T : Control
+		{
+			return dialog.Controls.OfType<T>().First(c => c.Text == text);
+		}
+	}
+}
