@@ -99,6 +99,38 @@ namespace XTHardwareConfig.Tests
 			Get<Control>(control).Text = text;
 		}
 
+		public void Select(string comboBox, string item)
+		{
+			Get<ComboBox>(comboBox).SelectedItem = item;
+		}
+
+		/// <summary>
+		/// Clicks the control on the X display with xdotool while the given keys are held down,
+		/// and lets the form handle what follows.
+		/// </summary>
+		public void ClickHolding(string control, params string[] keys)
+		{
+			Control target = Get<Control>(control);
+			System.Drawing.Point at = target.PointToScreen(new System.Drawing.Point(target.Width / 2, target.Height / 2));
+			string down = string.Join(" ", keys.Select(k => "keydown " + k));
+			string up = string.Join(" ", keys.Reverse().Select(k => "keyup " + k));
+			System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool",
+				string.Format("mousemove --sync {0} {1} sleep 0.2 {2} sleep 0.2 click 1 sleep 0.2 {3}", at.X, at.Y, down, up));
+			while (!xdotool.HasExited)
+				Pump(50);
+			Pump(300);
+		}
+
+		private static void Pump(int milliseconds)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+			while (DateTime.Now < end)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+
 		public string Text(string control)
 		{
 			return Get<Control>(control).Text;
