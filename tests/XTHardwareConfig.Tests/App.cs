@@ -148,15 +148,14 @@ namespace XTHardwareConfig.Tests
 
 		private void Answer()
 		{
-			foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
+			Form[] open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray();
+			foreach (Form dialog in open)
 			{
-				if (!dialog.Visible)
-					continue;
 				if (dialog is FormHWConfig)
 				{
 					if (Form == null)
 						Form = (FormHWConfig)dialog;
-					if (!shown && WhenShown != null && Application.OpenForms.Count == 1)
+					if (!shown && WhenShown != null && open.Length == 1)
 					{
 						shown = true;
 						WhenShown(Form);
@@ -166,10 +165,15 @@ namespace XTHardwareConfig.Tests
 					LogIn(dialog, Logins.Count > 0 ? Logins.Dequeue() : new[] { "service", "xtconfig", "" });
 				else if (dialog.GetType().Name == "MessageBoxForm")
 				{
+					Button[] buttons = ((Button[])Private(dialog, "buttons")).Where(b => b != null && b.Visible).ToArray();
+					Button button = Answers.Count == 0 ? buttons.FirstOrDefault()
+						: buttons.FirstOrDefault(b => b.Text.Replace("&", "") == Answers.Peek().ToString());
+					if (button == null)
+						continue;   // not laid out yet
 					Messages.Add((string)Private(dialog, "msgbox_text"));
-					Button[] buttons = ((Button[])Private(dialog, "buttons")).Where(b => b != null).ToArray();
-					DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : buttons[0].DialogResult;
-					buttons.First(b => b.DialogResult == answer).PerformClick();
+					if (Answers.Count > 0)
+						Answers.Dequeue();
+					button.PerformClick();
 				}
 				else
 				{

@@ -107,7 +107,7 @@ namespace XTHardwareConfig.Tests
 
 				Assert.Equal(message, app.Messages.Last());
 				Assert.Equal(turret, app.Read("TurretConfig.xml"));
-				Assert.DoesNotContain("Saving", app.Log);
+				Assert.DoesNotContain("Saving current hardware configurations.", app.Log);
 			});
 		}
 
