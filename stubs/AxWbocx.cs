@@ -19,6 +19,12 @@ namespace AxWBOCXLib
 		{
 		}
 
+		// Mono's AxHost throws here too, on every key pressed in the form.
+		protected override bool ProcessMnemonic(char charCode)
+		{
+			return false;
+		}
+
 		public void SetRootPath(short mode)
 		{
 		}

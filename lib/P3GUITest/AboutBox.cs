@@ -10,7 +10,7 @@ namespace P3GUITest
 		{
 			Text = "About " + Application.ProductName;
 			FormBorderStyle = FormBorderStyle.FixedDialog;
-			StartPosition = FormStartPosition.CenterParent;
+			StartPosition = FormStartPosition.CenterScreen;
 			MaximizeBox = MinimizeBox = false;
 			ClientSize = new Size(300, 110);
 

@@ -56,6 +56,7 @@ namespace XTHardwareConfig.Tests
 					if (app.Form != null && !app.Form.IsDisposed)
 						app.Form.Dispose();
 					Directory.SetCurrentDirectory(before);
+					Directory.Delete(app.Folder, true);
 				}
 			});
 			ui.SetApartmentState(ApartmentState.STA);
@@ -114,11 +115,34 @@ namespace XTHardwareConfig.Tests
 			System.Drawing.Point at = target.PointToScreen(new System.Drawing.Point(target.Width / 2, target.Height / 2));
 			string down = string.Join(" ", keys.Select(k => "keydown " + k));
 			string up = string.Join(" ", keys.Reverse().Select(k => "keyup " + k));
-			System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool",
-				string.Format("mousemove --sync {0} {1} sleep 0.2 {2} sleep 0.2 click 1 sleep 0.2 {3}", at.X, at.Y, down, up));
+			Xdotool(string.Format("mousemove --sync {0} {1} sleep 0.2 {2} sleep 0.2 click 1 sleep 0.2 {3}", at.X, at.Y, down, up));
+		}
+
+		private static void Xdotool(string command)
+		{
+			System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool", command);
 			while (!xdotool.HasExited)
 				Pump(50);
 			Pump(300);
+		}
+
+		/// <summary>
+		/// Clicks the control and then presses a key on the X display, leaving both to the
+		/// program's own message loop, and runs then when that has had time to handle them.
+		/// </summary>
+		public void ClickAndPress(string control, string key, Action then)
+		{
+			Control target = Get<Control>(control);
+			System.Drawing.Point at = target.PointToScreen(new System.Drawing.Point(target.Width / 2, target.Height / 2));
+			System.Diagnostics.Process.Start("xdotool", string.Format("mousemove --sync {0} {1} sleep 0.2 click 1 sleep 0.2 key {2}", at.X, at.Y, key));
+			System.Windows.Forms.Timer later = new System.Windows.Forms.Timer();
+			later.Interval = 2000;
+			later.Tick += (s, e) =>
+			{
+				later.Dispose();
+				then();
+			};
+			later.Start();
 		}
 
 		private static void Pump(int milliseconds)
