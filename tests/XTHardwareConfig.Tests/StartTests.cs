@@ -14,6 +14,7 @@ namespace XTHardwareConfig.Tests
 				StringWriter console = new StringWriter();
 				TextWriter before = Console.Out;
 				Console.SetOut(console);
+				string hardware = app.Read("HardwareLoad.xml");
 				string title = null;
 				bool arcFocus = true;
 				app.WhenShown = form =>
@@ -35,6 +36,7 @@ namespace XTHardwareConfig.Tests
 				Assert.Contains("Blue\\Blue.uis", console.ToString());
 				Assert.Contains("*** Started hardware configuration ***", app.Log);
 				Assert.Contains("***  Closing hardware configuration  ***", app.Log);
+				Assert.Equal(hardware, app.Read("HardwareLoad.xml"));
 				Assert.Empty(app.Messages);
 			});
 		}
