@@ -134,7 +134,7 @@ namespace FileManager
 
 		public bool GetStageInsertName(int type, ref string name)
 		{
-			ContainerSerializer insert = Array.Find(Inserts, i => i.Type == type);
+			ContainerSerializer insert = Find(type);
 			if (insert == null)
 				return false;
 			name = insert.Name;
@@ -151,14 +151,14 @@ namespace FileManager
 		/// <summary>The insert's own object, so that changes to it are written with the file; null when unknown.</summary>
 		public void GetCurrentContainerSerializer(int type, ref ContainerSerializer insert)
 		{
-			insert = Array.Find(Inserts, i => i.Type == type);
+			insert = Find(type);
 		}
 
 		/// <summary>The left, center and right containers of the insert as loaded.</summary>
 		public void GetSlideGeometry(int type, out ContainerConfig[] slides)
 		{
 			slides = new ContainerConfig[3];
-			ContainerSerializer insert = Array.Find(Inserts, i => i.Type == type);
+			ContainerSerializer insert = Find(type);
 			if (insert == null)
 				return;
 			foreach (ContainerConfig cc in insert.geometry)
@@ -166,6 +166,11 @@ namespace FileManager
 				if (cc.Position >= 0 && cc.Position < 3 && slides[cc.Position] == null)
 					slides[cc.Position] = cc;
 			}
+		}
+
+		private ContainerSerializer Find(int type)
+		{
+			return Array.Find(Inserts, i => i.Type == type);
 		}
 	}
 
