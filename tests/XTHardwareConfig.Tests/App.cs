@@ -60,6 +60,7 @@ namespace XTHardwareConfig.Tests
 				}
 			});
 			ui.SetApartmentState(ApartmentState.STA);
+			ui.IsBackground = true;   // a form that never closes fails its test, not the whole run
 			ui.Start();
 			if (!ui.Join(TimeSpan.FromMinutes(1)))
 				throw new TimeoutException("The form did not finish.");
@@ -111,18 +112,13 @@ namespace XTHardwareConfig.Tests
 		/// </summary>
 		public void ClickHolding(string control, params string[] keys)
 		{
-			Control target = Get<Control>(control);
-			System.Drawing.Point at = target.PointToScreen(new System.Drawing.Point(target.Width / 2, target.Height / 2));
 			string down = string.Join(" ", keys.Select(k => "keydown " + k));
 			string up = string.Join(" ", keys.Reverse().Select(k => "keyup " + k));
-			Xdotool(string.Format("mousemove --sync {0} {1} sleep 0.2 {2} sleep 0.2 click 1 sleep 0.2 {3}", at.X, at.Y, down, up));
-		}
-
-		private static void Xdotool(string command)
-		{
-			System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool", command);
-			while (!xdotool.HasExited)
+			System.Diagnostics.Process xdotool = Xdotool(control, string.Format("{0} sleep 0.2 click 1 sleep 0.2 {1}", down, up));
+			DateTime end = DateTime.Now.AddSeconds(10);
+			while (!xdotool.HasExited && DateTime.Now < end)
 				Pump(50);
+			Stop(xdotool);
 			Pump(300);
 		}
 
@@ -132,17 +128,35 @@ namespace XTHardwareConfig.Tests
 		/// </summary>
 		public void ClickAndPress(string control, string key, Action then)
 		{
-			Control target = Get<Control>(control);
-			System.Drawing.Point at = target.PointToScreen(new System.Drawing.Point(target.Width / 2, target.Height / 2));
-			System.Diagnostics.Process.Start("xdotool", string.Format("mousemove --sync {0} {1} sleep 0.2 click 1 sleep 0.2 key {2}", at.X, at.Y, key));
+			System.Diagnostics.Process xdotool = Xdotool(control, "click 1 sleep 0.2 key " + key);
 			System.Windows.Forms.Timer later = new System.Windows.Forms.Timer();
 			later.Interval = 2000;
 			later.Tick += (s, e) =>
 			{
 				later.Dispose();
+				Stop(xdotool);
 				then();
 			};
 			later.Start();
+		}
+
+		/// <summary>
+		/// Starts xdotool on the middle of the control. No --sync: xdotool waits forever for a
+		/// move to the middle of the screen.
+		/// </summary>
+		private System.Diagnostics.Process Xdotool(string control, string then)
+		{
+			Control target = Get<Control>(control);
+			System.Drawing.Point at = target.PointToScreen(new System.Drawing.Point(target.Width / 2, target.Height / 2));
+			string command = string.Format("mousemove {0} {1} sleep 0.3 {2}", at.X, at.Y, then);
+			return System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", command) { UseShellExecute = false });
+		}
+
+		/// <summary>Ends an xdotool that hangs, so that it holds neither keys nor the test run.</summary>
+		private static void Stop(System.Diagnostics.Process xdotool)
+		{
+			if (!xdotool.HasExited)
+				xdotool.Kill();
 		}
 
 		private static void Pump(int milliseconds)
