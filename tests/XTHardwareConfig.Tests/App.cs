@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -32,11 +33,17 @@ namespace XTHardwareConfig.Tests
 		public FormHWConfig Form;
 		private bool shown;
 
+		/// <summary>Work for the one UI thread that shows every test's forms, as the program has one.</summary>
+		private static BlockingCollection<Action> ui;
+
 		public static void Run(Action<App> body, params string[] leaveOut)
 		{
 			App app = new App();
 			Exception error = null;
-			Thread ui = new Thread(() =>
+			ManualResetEventSlim done = new ManualResetEventSlim();
+			if (ui == null)
+				ui = StartUiThread();
+			ui.Add(() =>
 			{
 				string before = Directory.GetCurrentDirectory();
 				Directory.CreateDirectory(app.Folder);
@@ -57,15 +64,30 @@ namespace XTHardwareConfig.Tests
 						app.Form.Dispose();
 					Directory.SetCurrentDirectory(before);
 					Directory.Delete(app.Folder, true);
+					done.Set();
 				}
 			});
-			ui.SetApartmentState(ApartmentState.STA);
-			ui.IsBackground = true;   // a form that never closes fails its test, not the whole run
-			ui.Start();
-			if (!ui.Join(TimeSpan.FromMinutes(1)))
+			if (!done.Wait(TimeSpan.FromMinutes(1)))
+			{
+				ui = null;   // the next test gets a UI thread of its own
 				throw new TimeoutException("The form did not finish.");
+			}
 			if (error != null)
 				ExceptionDispatchInfo.Capture(error).Throw();
+		}
+
+		private static BlockingCollection<Action> StartUiThread()
+		{
+			BlockingCollection<Action> work = new BlockingCollection<Action>();
+			Thread thread = new Thread(() =>
+			{
+				foreach (Action test in work.GetConsumingEnumerable())
+					test();
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.IsBackground = true;   // a form that never closes fails its test, not the whole run
+			thread.Start();
+			return work;
 		}
 
 		/// <summary>Builds and shows the form as Main does, logging in on the way.</summary>
