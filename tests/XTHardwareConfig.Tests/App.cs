@@ -16,7 +16,7 @@ using Xunit;
 namespace XTHardwareConfig.Tests
 {
 	/// <summary>
-	/// Runs the program's form on a UI thread of its own, in a new working folder holding the
+	/// Runs the program's form on the tests' one UI thread, in a new working folder holding the
 	/// files that ship with the program, and answers its dialogs as a user would: the login
 	/// dialog from Logins (the README account when empty), each message box with the next of
 	/// Answers (its first button when empty).
