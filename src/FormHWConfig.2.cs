@@ -197,7 +197,11 @@ namespace XTHardwareConfig
                 LCMGeometry[1].YPosition = ORIGeometry[1].YPosition + YPosOffset[1];
                 LCMGeometry[2].YPosition = ORIGeometry[2].YPosition + YPosOffset[2];
             }
-            catch { };
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message, "Validation Error - Container Sizes", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             UpdateStageInsertConfigXMLFile(strCaption);
             UpdateStageGeometriesXMLFile(strCaption);
@@ -339,8 +343,13 @@ namespace XTHardwareConfig
                 comboBoxH2.Items.Add(y2);
                 comboBoxH3.Items.Add(y3);
             }
-            // This throws if the combo box has no items, which can happen when no allowed height
-            // fits under the default.
+            // A slot that no allowed height fits under keeps its own height as the only choice.
+            if (comboBoxH1.Items.Count == 0)
+                comboBoxH1.Items.Add(y1);
+            if (comboBoxH2.Items.Count == 0)
+                comboBoxH2.Items.Add(y2);
+            if (comboBoxH3.Items.Count == 0)
+                comboBoxH3.Items.Add(y3);
             comboBoxH1.SelectedIndex = 0;
             comboBoxH2.SelectedIndex = 0;
             comboBoxH3.SelectedIndex = 0;
@@ -377,6 +386,12 @@ namespace XTHardwareConfig
                 comboBoxW2.Items.Add(LCMGeometry[1].Width);
                 comboBoxW3.Items.Add(LCMGeometry[2].Width);
             }
+            if (comboBoxW1.Items.Count == 0)
+                comboBoxW1.Items.Add(LCMGeometry[0].Width);
+            if (comboBoxW2.Items.Count == 0)
+                comboBoxW2.Items.Add(LCMGeometry[1].Width);
+            if (comboBoxW3.Items.Count == 0)
+                comboBoxW3.Items.Add(LCMGeometry[2].Width);
             comboBoxW1.SelectedIndex = 0;
             comboBoxW2.SelectedIndex = 0;
             comboBoxW3.SelectedIndex = 0;
@@ -507,10 +522,12 @@ namespace XTHardwareConfig
                 return;
 
             bool[] bPos = { false, false, false };
-            // This replaces ConSerl and ORIGeometry for the selected insert. Later steps in
-            // ReadConfig and ShowInsertDetails read ConSerl and return early when it is null.
+            // This replaces ConSerl and ORIGeometry for the selected insert. This method and the
+            // later steps in ReadConfig and ShowInsertDetails return early when ConSerl is null.
             SISerl.GetCurrentContainerSerializer(CurrentInsertType, ref ConSerl);
             SISerl.GetSlideGeometry(CurrentInsertType, out ORIGeometry);
+            if (ConSerl == null)
+                return;
             foreach (FileManager.ContainerConfig cc in ConSerl.geometry)
             {
                 int pi = -1;
@@ -800,7 +817,7 @@ namespace XTHardwareConfig
                 ValidateTurretNumber(textBox20X.Text, checkBoxObj20X.Checked, 0, 6, ref iPositions, 3, ref iObjective);
                 ValidateTurretNumber(textBox10X.Text, checkBoxObj10X.Checked, 0, 6, ref iPositions, 2, ref iObjective);
                 ValidateTurretNumber(textBox4X.Text, checkBoxObj4X.Checked, 0, 6, ref iPositions, 1, ref iObjective);
-                ValidateTurretNumber(textBox2X.Text, checkBoxObj2X.Checked, 0, 6, ref iPositions, 3, ref iObjective);
+                ValidateTurretNumber(textBox2X.Text, checkBoxObj2X.Checked, 0, 6, ref iPositions, 0, ref iObjective);
 
             }
             catch (Exception err)

@@ -156,9 +156,9 @@ namespace XTHardwareConfig
                 ValidateTurretNumber(textBoxCond2.Text, checkBoxCond2.Checked, 0, 5, ref tPos, 1, ref n);
                 ValidateTurretNumber(textBoxCond3.Text, checkBoxCond3.Checked, 0, 5, ref tPos, 2, ref n);
                 ValidateTurretNumber(textBoxCond4.Text, checkBoxCond4.Checked, 0, 5, ref tPos, 3, ref n);
-                // The mosaic condenser passes -1 as its item number, matching the -1 type code
-                // used by ShowCondSetting. It still takes up a position and adds to the count.
-                ValidateTurretNumber(textBoxCond5.Text, checkBoxCond5.Checked, 0, 5, ref tPos, -1, ref n); // Mosaic
+                // The mosaic condenser passes 4 as its item number, matching the type code used by
+                // ShowCondSetting and the last entry of CondenserDbIDs.
+                ValidateTurretNumber(textBoxCond5.Text, checkBoxCond5.Checked, 0, 5, ref tPos, 4, ref n); // Mosaic
 
                 if (n > 4)
                 {
@@ -492,6 +492,8 @@ namespace XTHardwareConfig
             // Copies the container type for each LCM position (left, middle, right) into
             // LCMContainerType. Positions not listed in the geometry keep their previous value.
             SISerl.GetCurrentContainerSerializer(CurrentInsertType, ref ConSerl);
+            if (ConSerl == null)
+                return;
             //Now setting up the containerType in the specified positions
             foreach (ContainerConfig container in ConSerl.geometry)
             {
@@ -578,12 +580,12 @@ namespace XTHardwareConfig
         }
 
         /// <summary>
-        /// Type codes 0..3 are condensers 1..4, and -1 is the mosaic condenser (box 5). Any other
+        /// Type codes 0..3 are condensers 1..4, and 4 is the mosaic condenser (box 5). Any other
         /// code is ignored.
         /// </summary>
         private void ShowCondSetting(int CondType, int tpos)
         {
-            //0, 1, 2, 3, -1
+            //0, 1, 2, 3, 4
             switch (CondType)
             {
                 case 0: checkBoxCond1.Checked = true;
@@ -594,7 +596,7 @@ namespace XTHardwareConfig
                     textBoxCond3.Text = tpos.ToString(); break;
                 case 3: checkBoxCond4.Checked = true;
                     textBoxCond4.Text = tpos.ToString(); break;
-                case -1: checkBoxCond5.Checked = true;
+                case 4: checkBoxCond5.Checked = true;
                     textBoxCond5.Text = tpos.ToString(); break;
             }
         }
@@ -746,13 +748,13 @@ namespace XTHardwareConfig
             try
             {
                 // Shows the restart prompt once for each running instance of the imaging
-                // application. If the process query throws, a general restart reminder is shown
-                // instead.
+                // application that has a main window. If the process query throws, a general
+                // restart reminder is shown instead.
                 System.Diagnostics.Process[] procs = System.Diagnostics.Process.GetProcessesByName("DrasazoXT");
                 foreach (System.Diagnostics.Process proc in procs)
                 {
                     System.IntPtr handlewin = proc.MainWindowHandle;
-                    if (!handlewin.Equals(null))
+                    if (handlewin != System.IntPtr.Zero)
                     {
                         MessageBox.Show("Please re-start DrasazoXT for hardware changes to take effect.",
                           "Hardware Configurator");

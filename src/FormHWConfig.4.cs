@@ -370,9 +370,11 @@ namespace XTHardwareConfig {
 
 			UserStatus status = UserStatus.UserNotFound;
 			IDType idType = P3GUITest.IDType.Guest;
-			Password pw;
+			Password pw = null;
 			while (true)
 			{
+				if (pw != null)
+					pw.Dispose();
 				pw = new Password(pdb);
 				DialogResult dlgresult = pw.ShowDialog();
 				if (dlgresult == DialogResult.OK)
@@ -413,6 +415,7 @@ namespace XTHardwareConfig {
 				users.SaveUsers();
 				MessageBox.Show("Your new password has been saved. Please use it for your future logins.", "Password Changed", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
+			pw.Dispose();
 
 			return true;
 		}
@@ -512,8 +515,8 @@ namespace XTHardwareConfig {
 
 		private void buttonAbout_Click(object sender, EventArgs e)
 		{
-			AboutBox ab = new AboutBox();
-			ab.ShowDialog();
+			using (AboutBox ab = new AboutBox())
+				ab.ShowDialog();
 		}
     }
 }

@@ -201,6 +201,11 @@ namespace XTHardwareConfig.Tests
 			return File.ReadAllText(Path.Combine(Folder, file));
 		}
 
+		public void Write(string file, string text)
+		{
+			File.WriteAllText(Path.Combine(Folder, file), text);
+		}
+
 		public string Log
 		{
 			get { return Read("AXTConfig.log"); }

@@ -60,6 +60,18 @@ namespace XTHardwareConfig.Tests
 		}
 
 		[Fact]
+		public void AnInsertThatStageGeometriesLacksEndsTheProgramToo()
+		{
+			App.Run(app =>
+			{
+				app.Write("StageInsertConfig.xml", app.Read("StageInsertConfig.xml").Replace(">0</CurrentInsertType>", ">9</CurrentInsertType>"));
+				app.Main();
+
+				Assert.Equal("Critical XML files not found. Application will exit now.", app.Messages.Single());
+			});
+		}
+
+		[Fact]
 		public void WhatUpdateConfigSavesReadConfigShowsBack()
 		{
 			App.Run(app =>

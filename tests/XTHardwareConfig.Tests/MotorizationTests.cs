@@ -30,8 +30,14 @@ namespace XTHardwareConfig.Tests
 				Assert.Equal(new[] { "2:2:12", "1:3:19", "3:5:2" },
 					cubes.Select(c => c.Element("Type").Value + ":" + c.Element("TurretPosition").Value + ":" + c.Element("DbID").Value));
 				Assert.Contains("<PhaseContrast>1</PhaseContrast>", app.Read("NikonMotorConfig.xml"));
+				XElement[] condensers = XDocument.Parse(app.Read("NikonMotorConfig.xml")).Descendants("Condensers").Single().Elements().ToArray();
+				Assert.Equal(new[] { "0:1", "1:2", "2:3", "3:4", "4:5" },
+					condensers.Select(c => c.Element("Type").Value + ":" + c.Element("TurretPosition").Value));
 
+				app.Tick("checkBoxCond5", false);
 				app.Click("buttonReadConfig");
+				Assert.True(app.Get<CheckBox>("checkBoxCond5").Checked);
+				Assert.Equal("5", app.Text("textBoxCond5"));
 				Assert.True(app.Get<CheckBox>("checkBoxFluoUV").Checked);
 				Assert.Equal("5", app.Text("textBoxFluoUV"));
 				Assert.True(app.Get<CheckBox>("checkBoxCondPh").Checked);
@@ -72,7 +78,7 @@ namespace XTHardwareConfig.Tests
 				app.Click("buttonUpdate");
 
 				Assert.Equal("Warning: [NikonMotorConfig.xml] was not found and a new file had been created.", app.Messages.Last());
-				Assert.Equal(4, XDocument.Parse(app.Read("NikonMotorConfig.xml")).Descendants("Condensers").Single().Elements().Count());
+				Assert.Equal(5, XDocument.Parse(app.Read("NikonMotorConfig.xml")).Descendants("Condensers").Single().Elements().Count());
 			}, "NikonMotorConfig.xml");
 		}
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -75,6 +76,36 @@ namespace XTHardwareConfig.Tests
 
 				app.Click("buttonReadConfig");
 				Assert.Equal(new[] { "76", "50", "22", "Dish" }, new[] { "comboBoxH1", "comboBoxH2", "comboBoxW3", "comboBoxT2" }.Select(app.Text));
+			});
+		}
+
+		[Fact]
+		public void ASlotSmallerThanEveryAllowedSizeKeepsItsOwn()
+		{
+			App.Run(app =>
+			{
+				app.Write("StageGeometries.xml", new Regex("<Height>76<").Replace(app.Read("StageGeometries.xml"), "<Height>40<", 1));
+				app.Start();
+
+				Assert.Equal(new[] { "40" }, Items(app, "comboBoxH1"));
+				Assert.Equal("40", app.Text("comboBoxH1"));
+				Assert.Equal(new[] { "76", "60", "50" }, Items(app, "comboBoxH2"));
+			});
+		}
+
+		[Fact]
+		public void ASizeThatIsNoNumberIsRefusedAndTheInsertIsNotSaved()
+		{
+			App.Run(app =>
+			{
+				app.Start();
+				string insert = app.Read("StageInsertConfig.xml");
+				app.Type("comboBoxH2", "6O");
+				app.Click("buttonUpdate");
+
+				Assert.Equal(2, app.Messages.Count);
+				Assert.Equal(insert, app.Read("StageInsertConfig.xml"));
+				Assert.DoesNotContain("Completed saving current configurations.", app.Log);
 			});
 		}
 
