@@ -6,6 +6,7 @@ using CommonTypesParms;
 
 namespace XTHardwareConfig
 {
+    // Start, reading and saving the configuration, and the stage insert, objective and base controls.
     public partial class FormHWConfig : System.Windows.Forms.Form
     {
         #region usage

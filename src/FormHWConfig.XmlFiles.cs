@@ -10,6 +10,7 @@ using CommonTypesParms;
 
 namespace XTHardwareConfig
 {
+	// The turret checks, and reading and writing the XML files.
 	public partial class FormHWConfig : System.Windows.Forms.Form
 	{
 

@@ -11,6 +11,7 @@ using P3GUITest;
 
 
 namespace XTHardwareConfig {
+	// Hardware names, the turret, software and motorization files, login, the UV laser threshold and About.
 	public partial class FormHWConfig : Form {
 
 		private void CheckNames(string hwName)
