@@ -850,18 +850,18 @@ namespace XTHardwareConfig
                 slideCok = !bC;
                 if (bA == true || bC == true)
                 { // construct error message
-                    string strA = "for old stage";
+                    string strOldInsert = "for old stage";
                     // validInsert reports the insert type that this objective layout requires, so
                     // the caller can compare it against CurrentInsertType.
                     validInsert = (int)STAGEINSERTxxx.Old;
                     if (SISerl != null)
-                        SISerl.GetStageInsertName(validInsert, ref strA);
-                    string strEB = (bA == true) ? "before " : "";
+                        SISerl.GetStageInsertName(validInsert, ref strOldInsert);
+                    string strWhere = (bA == true) ? "before " : "";
                     if (bC == true)
-                        strEB += ((bA == true) ? "and " : "") + "after ";
-                    msg = "There are objective(s) on the turret position " + strEB + "the 100X.";
+                        strWhere += ((bA == true) ? "and " : "") + "after ";
+                    msg = "There are objective(s) on the turret position " + strWhere + "the 100X.";
                     msg += "\n1. If you have the new stage insert, select Yes to proceed to save this configuration.   ";
-                    msg += "\n2. If you have the old stage insert, select No to stop. Then select stage insert type \n     '" + strA + "' to prevent the objective from knocking into the stage.";
+                    msg += "\n2. If you have the old stage insert, select No to stop. Then select stage insert type \n     '" + strOldInsert + "' to prevent the objective from knocking into the stage.";
                 }
             }
             else
@@ -948,23 +948,23 @@ namespace XTHardwareConfig
 
         private void comboBoxT1_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            UpdateLCMComtainerType(0, comboBoxT1.Text);
+            UpdateLCMContainerType(0, comboBoxT1.Text);
             labelContainer1.Text = groupBoxContainer1.Text = comboBoxT1.Text + " A";
         }
 
         private void comboBoxT2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            UpdateLCMComtainerType(1, comboBoxT2.Text);
+            UpdateLCMContainerType(1, comboBoxT2.Text);
             labelContainer2.Text = groupBoxContainer2.Text = comboBoxT2.Text + " B";
         }
 
         private void comboBoxT3_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            UpdateLCMComtainerType(2, comboBoxT3.Text);
+            UpdateLCMContainerType(2, comboBoxT3.Text);
             labelContainer3.Text = groupBoxContainer3.Text = comboBoxT3.Text + " C";
         }
 
-        private void UpdateLCMComtainerType(int index, string typeStr)
+        private void UpdateLCMContainerType(int index, string typeStr)
         {
             // If the text matches no entry, the type is left unchanged.
             for (int i = 0; i < TYPESTR.Length; ++i)

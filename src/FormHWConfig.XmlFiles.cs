@@ -264,24 +264,24 @@ namespace XTHardwareConfig
         /// </summary>
         private void labelCondTurretPosition_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            bool disO = (Control.ModifierKeys == (Keys.Control | Keys.Alt));
-            if (disO)
+            bool ctrlAltPressed = (Control.ModifierKeys == (Keys.Control | Keys.Alt));
+            if (ctrlAltPressed)
             {
                 if ((e.Button == MouseButtons.Left) || (e.Button == MouseButtons.Right))
                 {
                     // The state of condenser 4's text box decides the new state for all ten
                     // controls, so they always end up matching each other.
-                    bool dis = textBoxCond4.Enabled == true ? false : true;
-                    textBoxCond1.Enabled = dis;
-                    textBoxCond2.Enabled = dis;
-                    textBoxCond3.Enabled = dis;
-                    textBoxCond4.Enabled = dis;
-                    textBoxCond5.Enabled = dis;
-                    checkBoxCond1.Enabled = dis;
-                    checkBoxCond2.Enabled = dis;
-                    checkBoxCond3.Enabled = dis;
-                    checkBoxCond4.Enabled = dis;
-                    checkBoxCond5.Enabled = dis;
+                    bool enable = !textBoxCond4.Enabled;
+                    textBoxCond1.Enabled = enable;
+                    textBoxCond2.Enabled = enable;
+                    textBoxCond3.Enabled = enable;
+                    textBoxCond4.Enabled = enable;
+                    textBoxCond5.Enabled = enable;
+                    checkBoxCond1.Enabled = enable;
+                    checkBoxCond2.Enabled = enable;
+                    checkBoxCond3.Enabled = enable;
+                    checkBoxCond4.Enabled = enable;
+                    checkBoxCond5.Enabled = enable;
 
                 }
             }
@@ -294,10 +294,10 @@ namespace XTHardwareConfig
         private bool GetSerializer(XmlSerializer xmlser, out object oser, string filename)
         {
             oser = null;
-            using (System.IO.FileStream ser = new System.IO.FileStream(filename, System.IO.FileMode.Open))
+            using (System.IO.FileStream stream = new System.IO.FileStream(filename, System.IO.FileMode.Open))
             {
-                oser = xmlser.Deserialize(ser);
-                ser.Close();
+                oser = xmlser.Deserialize(stream);
+                stream.Close();
             }
             return true;
         }
@@ -537,9 +537,9 @@ namespace XTHardwareConfig
                 ShowFluoSetting(filterCubeItem.Type, filterCubeItem.TurretPosition);
             }
 
-            foreach (TurretItem condensorItem in ser.CondenserTurret.Condensers)
+            foreach (TurretItem condenserItem in ser.CondenserTurret.Condensers)
             {
-                ShowCondSetting(condensorItem.Type, condensorItem.TurretPosition);
+                ShowCondSetting(condenserItem.Type, condenserItem.TurretPosition);
             }
             errlog.WriteToLog(string.Format("   -- Fluo turret positions: [{0},{1},{2},{3},{4},{5},{6}]",
                 textBoxFluoRed.Text, textBoxFluoGreen.Text, textBoxFluoBlue.Text, textBoxFluoUV.Text,
@@ -610,19 +610,19 @@ namespace XTHardwareConfig
         {
             string filename = AppFolder + "\\EnhLaserThrehold.xml";
 
-            System.IO.FileStream xmlser = null;
+            System.IO.FileStream stream = null;
             try
             {
-                xmlser = new System.IO.FileStream(filename, System.IO.FileMode.Open);
+                stream = new System.IO.FileStream(filename, System.IO.FileMode.Open);
                 XmlSerializer myXMLSer = new XmlSerializer(typeof(FileManager.ehLaserThresholdSerializer));
-                laser = (FileManager.ehLaserThresholdSerializer)myXMLSer.Deserialize(xmlser);
-                ((System.IO.Stream)xmlser).Close();
+                laser = (FileManager.ehLaserThresholdSerializer)myXMLSer.Deserialize(stream);
+                stream.Close();
             }
             catch
             {
-                if (xmlser != null)
+                if (stream != null)
                 {
-                    ((System.IO.Stream)xmlser).Close();
+                    stream.Close();
                 }
             }
             emitThreshold = laser.uvEmitThreshold;
@@ -692,7 +692,7 @@ namespace XTHardwareConfig
             
             // Convert.ToInt32 throws if the 100X position text is not numeric. This happens before
             // the file is touched.
-            int oilAdjustment = Convert.ToInt32(textBox100X.Text);
+            int position100X = Convert.ToInt32(textBox100X.Text);
                         
             string filename = AppFolder + "\\StageGeometries.xml";
             errlog.WriteToLog("   Saving..." + filename);

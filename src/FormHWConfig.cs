@@ -219,11 +219,11 @@ namespace XTHardwareConfig
 		private System.Windows.Forms.TextBox lightEmitThreshold;
 
         /// <summary>
-        /// Both start at 33.0. defaultThrehold is the value to fall back to when the entered emit
+        /// Both start at 33.0. defaultThreshold is the value to fall back to when the entered emit
         /// threshold is rejected or missing.
         /// </summary>
         private float emitThreshold = 33.0F;
-        private float defaultThrehold = 33.0F;
+        private float defaultThreshold = 33.0F;
 
         /// <summary>
         /// These stay true unless a later check on slide A or slide C fails.
