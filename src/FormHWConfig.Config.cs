@@ -10,16 +10,12 @@ namespace XTHardwareConfig
     public partial class FormHWConfig : System.Windows.Forms.Form
     {
         #region usage
-        // command parameter: skinFolder
+        // command parameter: skinName
         [System.STAThread]
         static void Main(string[] args)
         {
-            if (args.Length > 0)
-            {
-                int iArgLen = args.Length;
-                if (1 == iArgLen)
-                    skinName = args[0];
-            }
+            if (args.Length == 1)
+                skinName = args[0];
             Application.Run(new FormHWConfig());
         }
         #endregion
@@ -34,9 +30,9 @@ namespace XTHardwareConfig
                 {
                     // Skin loading is best effort. A failure only shows a message, and startup
                     // carries on.
-                    wb.SetRootPath((short)1);
+                    wb.SetRootPath(1);
                     wb.SetRootPathStr(skinFolder);
-                    wb.LoadUIS(@skinName + "\\" + skinName + ".uis");
+                    wb.LoadUIS(skinName + "\\" + skinName + ".uis");
                     wb.InitWB();
                     wb.DoWindow(this.Handle.ToInt32());
                     wb.ForceBackgrounds(true);
@@ -46,8 +42,7 @@ namespace XTHardwareConfig
             {
                 MessageBox.Show(wex.Message);
             }
-            string strName = "AXTConfig.log";   // use default file name
-            errlog = new FileManager.ErrorLog2(strName);
+            errlog = new FileManager.ErrorLog2("AXTConfig.log");   // use default file name
             errlog.WriteToLog("*** Started hardware configuration ***");
 
             // Nothing else is initialised when login fails. The form stays open with its designer
@@ -68,14 +63,13 @@ namespace XTHardwareConfig
 
             ReadConfig();
             // Passing -1 refreshes all seven objective text boxes at once.
-            ObjCheckBoxChanged((int)-1);
+            ObjCheckBoxChanged(-1);
 
             // A null ConSerl means the stage geometry could not be loaded. The application is told
             // to exit, although the rest of this method has already run by then.
             if (null == ConSerl)
             {
-                string strMsg = "Application Error - StageGeometries.XML not found or not valid.";
-                errlog.WriteToLog(strMsg);
+                errlog.WriteToLog("Application Error - StageGeometries.XML not found or not valid.");
                 MessageBox.Show("Critical XML files not found. Application will exit now.", "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Application.Exit();
             }
@@ -641,7 +635,7 @@ namespace XTHardwareConfig
             checkBoxObj10X.Checked = false;
             checkBoxObj4X.Checked = false;
             checkBoxObj2X.Checked = false;
-            ObjCheckBoxChanged((int)-1);
+            ObjCheckBoxChanged(-1);
         }
 
         private void buttonReadConfig_Click(object sender, System.EventArgs e)
@@ -663,44 +657,44 @@ namespace XTHardwareConfig
         // objective settings
         private void checkBoxObj2X_CheckedChanged(object sender, System.EventArgs e)
         {
-            ObjCheckBoxChanged((int)0);
+            ObjCheckBoxChanged(0);
         }
 
         private void checkBoxObj4X_CheckedChanged(object sender, System.EventArgs e)
         {
-            ObjCheckBoxChanged((int)1);
+            ObjCheckBoxChanged(1);
         }
 
         private void checkBoxObj10X_CheckedChanged(object sender, System.EventArgs e)
         {
-            ObjCheckBoxChanged((int)2);
+            ObjCheckBoxChanged(2);
         }
 
         private void checkBoxObj20X_CheckedChanged(object sender, System.EventArgs e)
         {
-            ObjCheckBoxChanged((int)3);
+            ObjCheckBoxChanged(3);
         }
 
         private void checkBoxObj40X_CheckedChanged(object sender, System.EventArgs e)
         {
-            ObjCheckBoxChanged((int)4);
+            ObjCheckBoxChanged(4);
         }
 
         private void checkBoxObj60X_CheckedChanged(object sender, System.EventArgs e)
         {
-            ObjCheckBoxChanged((int)5);
+            ObjCheckBoxChanged(5);
         }
 
         private void checkBoxObj100X_CheckedChanged(object sender, System.EventArgs e)
         {
-            ObjCheckBoxChanged((int)6);
+            ObjCheckBoxChanged(6);
         }
 
         private void ObjCheckBoxChanged(int objIndex)
         {
             // An index of -1 means update every objective. The other indices match the checkbox
             // handlers, from 0 for 2X up to 6 for 100X.
-            if (objIndex == 0 || objIndex == (int)-1)
+            if (objIndex == 0 || objIndex == -1)
             {
                 if (checkBoxObj2X.Checked == false)
                 {
@@ -711,7 +705,7 @@ namespace XTHardwareConfig
                 else
                     textBox2X.Enabled = true;
             }
-            if (objIndex == 1 || objIndex == (int)-1)
+            if (objIndex == 1 || objIndex == -1)
             {
                 if (checkBoxObj4X.Checked == false)
                 {
@@ -721,7 +715,7 @@ namespace XTHardwareConfig
                 else
                     textBox4X.Enabled = true;
             }
-            if (objIndex == 2 || objIndex == (int)-1)
+            if (objIndex == 2 || objIndex == -1)
             {
                 if (checkBoxObj10X.Checked == false)
                 {
@@ -731,7 +725,7 @@ namespace XTHardwareConfig
                 else
                     textBox10X.Enabled = true;
             }
-            if (objIndex == 3 || objIndex == (int)-1)
+            if (objIndex == 3 || objIndex == -1)
             {
                 if (checkBoxObj20X.Checked == false)
                 {
@@ -741,7 +735,7 @@ namespace XTHardwareConfig
                 else
                     textBox20X.Enabled = true;
             }
-            if (objIndex == 4 || objIndex == (int)-1)
+            if (objIndex == 4 || objIndex == -1)
             {
                 if (checkBoxObj40X.Checked == false)
                 {
@@ -751,7 +745,7 @@ namespace XTHardwareConfig
                 else
                     textBox40X.Enabled = true;
             }
-            if (objIndex == 5 || objIndex == (int)-1)
+            if (objIndex == 5 || objIndex == -1)
             {
                 if (checkBoxObj60X.Checked == false)
                 {
@@ -761,7 +755,7 @@ namespace XTHardwareConfig
                 else
                     textBox60X.Enabled = true;
             }
-            if (objIndex == 6 || objIndex == (int)-1)
+            if (objIndex == 6 || objIndex == -1)
             {
                 if (checkBoxObj100X.Checked == false)
                 {

@@ -356,7 +356,7 @@ namespace XTHardwareConfig
                 int[,,] zOffsets = new int[7, 2, 12];     //pos, -/+ direction, and oil/none/silicon
                 float[,] parfocalOffsets = new float[7, 9];     //[objective][immersionfluid]
 
-                int result = ser.GetObjFocusInfo(ref zOffsets, ref parfocalOffsets);  //only require the 100Xobj
+                ser.GetObjFocusInfo(ref zOffsets, ref parfocalOffsets);  //only require the 100Xobj
                 // Entry [6,1] holds the 100X objective's immersion value. It is compared with the
                 // ImmersionFluidType codes to choose between the oil and dry radio buttons.
                 float immersionFluidType = parfocalOffsets[6, 1];
@@ -754,8 +754,7 @@ namespace XTHardwareConfig
                 System.Diagnostics.Process[] procs = System.Diagnostics.Process.GetProcessesByName("DrasazoXT");
                 foreach (System.Diagnostics.Process proc in procs)
                 {
-                    System.IntPtr handlewin = proc.MainWindowHandle;
-                    if (handlewin != System.IntPtr.Zero)
+                    if (proc.MainWindowHandle != System.IntPtr.Zero)
                     {
                         MessageBox.Show("Please re-start DrasazoXT for hardware changes to take effect.",
                           "Hardware Configurator");
