@@ -138,11 +138,11 @@ namespace XTHardwareConfig
                 return;
             if (false == ValidateObjectiveNumbers(out strMsg, out iVerifyInsert))
                 return;
-            // The 100X warning is only shown for the DefaultOld insert on the base whose enum
-            // value is 0. Answering No aborts the whole save before any XML file is written.
+            // The 100X warning is only shown for the DefaultOld insert on the TE2000 base.
+            // Answering No aborts the whole save before any XML file is written.
             if (strMsg != "" && CurrentInsertType == (int)STAGEINSERTxxx.DefaultOld)
             {
-                if (0 == (int)XTBase)
+                if (XTBase == NikonBase.TE2000)
                 {
                     if (DialogResult.No == MessageBox.Show(strMsg, "Configuration With 100X Objective", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2))
                         return;

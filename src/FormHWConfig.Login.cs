@@ -184,12 +184,12 @@ namespace XTHardwareConfig {
 					// The oil and dry cases each write a fixed pair into columns 0 and 1 of the
 					// 100X row. All other rows keep the values read from the file.
 					ObjFocusInfo[6,0] = 59800;
-					ObjFocusInfo[6,1] = 200;
+					ObjFocusInfo[6,1] = (int)ImmersionFluidType.CEDAR_OIL;
 				}
 				else
 				{
 					ObjFocusInfo[6,0] = 59700;
-					ObjFocusInfo[6,1] = 300;
+					ObjFocusInfo[6,1] = (int)ImmersionFluidType.NO_OIL;
 				}
 				// Null is passed for the position array, so only ObjFocusInfo is handed back to
 				// the settings.
@@ -331,7 +331,7 @@ namespace XTHardwareConfig {
 				int fType = fluoType[i];
 
 				// Make sure fluoType value in range
-				if (fType>=0 && fType < 7)
+				if (fType>=0 && fType < FluoDbIDs.Length)
 					fluoIDs[i] = FluoDbIDs[fType];  // convert them to DB records IDs
 			}
 		}
@@ -345,7 +345,7 @@ namespace XTHardwareConfig {
 				int cType = condType[i];
 
 				// Make sure condType value in range
-				if (cType >= 0 && cType < 5)
+				if (cType >= 0 && cType < CondenserDbIDs.Length)
 					condIDs[i] = CondenserDbIDs[cType];  // convert them to DB records IDs
 			}
 		}
