@@ -20,7 +20,6 @@ namespace XTHardwareConfig
         }
         #endregion
 
-        // ***** XTHW_0302 ******
         private void FormHWConfig_Load(object sender, System.EventArgs e)
         {
             try
@@ -167,7 +166,6 @@ namespace XTHardwareConfig
                 LCMGeometry[1].Width = Convert.ToSingle(comboBoxW2.Text);
                 LCMGeometry[2].Width = Convert.ToSingle(comboBoxW3.Text);
 
-                // XTHW_0302
                 LCMGeometry[0].Name = ((CommonTypesParms.containerType)LCMGeometry[0].Type).ToString() + "A";
                 LCMGeometry[1].Name = ((CommonTypesParms.containerType)LCMGeometry[1].Type).ToString() + "B";
                 LCMGeometry[2].Name = ((CommonTypesParms.containerType)LCMGeometry[2].Type).ToString() + "C";
@@ -271,7 +269,7 @@ namespace XTHardwareConfig
             if (ConSerl == null)
                 return;
 
-            FileManager.StageInsertInfo insertInfo = new FileManager.StageInsertInfo(); // XTHW_0302
+            FileManager.StageInsertInfo insertInfo = new FileManager.StageInsertInfo();
             ConSerl.GetInsertDetails(ref insertInfo);
             // The caps checkbox is derived from the insert definition here, not from user input.
             checkBoxCapsOnInsert.Checked = (insertInfo.CapPositions > 0);
@@ -794,7 +792,6 @@ namespace XTHardwareConfig
             }
         }
 
-        // XTHW_0302
         private bool ValidateObjectiveNumbers(out string msg, out int validInsert)
         {
             msg = "";

@@ -41,7 +41,6 @@ namespace XTHardwareConfig
 		private FileManager.StageInsertConfigSerializer SICSerl;
 		private FileManager.ehLaserThresholdSerializer laser = new ehLaserThresholdSerializer();
 
-		// container V1_2
 		private CommonTypesParms.containerType[] LCMContainerType = new CommonTypesParms.containerType[3];
 		/// <summary>
 		/// LCMGeometry and ORIGeometry hold one entry each for the three container slots, matching
